@@ -3,6 +3,11 @@ using UnityEngine;
 [System.Serializable]
 public partial class SmoothFollow : MonoBehaviour {
 
+public Transform target;
+public float distance, height, damping, rotationDamping;
+public bool smoothRotation;
+public int smooth1;
+
 public SmoothFollow()
 {
 this.distance = 3.0f;
