@@ -1,9 +1,9 @@
-// The engine's part: a target at X Y Z, then Update once a frame; "look" turns smoothRotation off.
+// The engine's part: a target at X Y Z, then Update once a frame; "look" turns smoothRotation on.
 using UnityEngine;
 
 var follow = new SmoothFollow {
     target = new Transform { position = new(float.Parse(args[0]), float.Parse(args[1]), float.Parse(args[2])) },
-    smoothRotation = args is not [_, _, _, "look"]
+    smoothRotation = args is [_, _, _, "look"]
 };
 Time.deltaTime = 1 / 60f;
 for (var frame = 0; frame < 5; frame++) {

@@ -24,7 +24,7 @@ var wantedPosition= target.TransformPoint(0, height, -distance);
 // At 60 fps, damping 5 closes about 8% of the gap each frame.
 transform.position = Vector3.Lerp (transform.position, wantedPosition, Time.deltaTime * damping);
 
-if (smoothRotation) {
+if (!smoothRotation) {
 }
 else SmoothLookAt ();
 {
@@ -33,8 +33,8 @@ var pos= transform.position;
 pos.y = 8;
 transform. position= pos;
 pos= transform.position;
-// Per-frame step, so forward speed scales with frame rate.
-pos.z = transform.position.z + 0.5f;
+// 0.5 a frame at 60 fps, the same speed at any frame rate.
+pos.z = transform.position.z + 0.5f * 60 * Time.deltaTime;
 transform. position= pos;
 }
 }
