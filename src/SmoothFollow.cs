@@ -32,7 +32,6 @@ else SmoothLookAt ();
 var pos= transform.position;
 pos.y = 8;
 transform. position= pos;
-pos= transform.position;
 // 0.5 a frame at 60 fps, the same speed at any frame rate.
 pos.z = transform.position.z + 0.5f * 60 * Time.deltaTime;
 transform. position= pos;
